@@ -1,0 +1,4 @@
+namespace FBModels {
+
+	public class Response { }
+}
