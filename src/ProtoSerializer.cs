@@ -50,9 +50,6 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.CareerDAO ), 18 ); 
 		knownTypes.Add( typeof( ProtoModels.CareerGroupDAO ), 19 ); 
 		knownTypes.Add( typeof( ProtoModels.CareerGroupStageDAO ), 20 ); 
-		// CareerDAO (key 18) and CarrerDAO (key 36) are two separate types with separate keys.
-		// Merging or renaming either one changes a Type key and the alphabetical position of the
-		// entry, and with it the numbering of later entries.
 		knownTypes.Add( typeof( ProtoModels.CareerProgressDAO ), 21 ); 
 		knownTypes.Add( typeof( ProtoModels.CareerProgressDAO.Stage ), 22 ); 
 		knownTypes.Add( typeof( ProtoModels.CareerProgressDAO.SubStage ), 23 ); 
@@ -61,8 +58,6 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.CareerScoreDAO.ProgressForName ), 26 ); 
 		knownTypes.Add( typeof( ProtoModels.CareerScoreDAO.SectionData ), 27 ); 
 		knownTypes.Add( typeof( ProtoModels.CareerScoreDAO.SectionRoomData ), 28 ); 
-		// Types in the same namespace keep their alphabetical place. CityBossesData follows
-		// CitiesData because of the order of the letters, not because of any link between the two.
 		knownTypes.Add( typeof( ProtoModels.CareerScoreDAO.StageChallenge ), 29 ); 
 		knownTypes.Add( typeof( ProtoModels.CareerScoreDAO.StageData ), 30 ); 
 		knownTypes.Add( typeof( ProtoModels.CareerScoreDAO.StageScore ), 31 ); 
@@ -73,12 +68,17 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		// CareerScoreDAO and its nested types fill keys 25 through 35 in one run. A new nested
 		// type added under it would take a key in this run and push every later key, starting at
 		// CarrerDAO, up by one.
+		// CareerDAO (key 18) and CarrerDAO (key 36) are two separate types with separate keys.
+		// Merging or renaming either one changes a Type key and the alphabetical position of the
+		// entry, and with it the numbering of later entries.
 		knownTypes.Add( typeof( ProtoModels.CarrerDAO ), 36 ); 
 		knownTypes.Add( typeof( ProtoModels.CarrerStageDAO ), 37 ); 
 		knownTypes.Add( typeof( ProtoModels.CharacterLookProperty ), 38 ); 
 		knownTypes.Add( typeof( ProtoModels.CitiesData ), 39 ); 
 		knownTypes.Add( typeof( ProtoModels.CitiesData.CityData ), 40 ); 
 		knownTypes.Add( typeof( ProtoModels.CitiesData.CityPlayerData ), 41 ); 
+		// Types in the same namespace keep their alphabetical place. CityBossesData follows
+		// CitiesData because of the order of the letters, not because of any link between the two.
 		knownTypes.Add( typeof( ProtoModels.CityBossesData ), 42 ); 
 		knownTypes.Add( typeof( ProtoModels.CityBossesData.CityBossData ), 43 ); 
 		knownTypes.Add( typeof( ProtoModels.CityBossesData.CityBossPlayerData ), 44 ); 
@@ -177,17 +177,11 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.OnlineEventsList ), 132 ); 
 		knownTypes.Add( typeof( ProtoModels.OwnedItemDAO ), 133 ); 
 		knownTypes.Add( typeof( ProtoModels.OwnedItemsDAO ), 134 ); 
-		// Vector3 appears in PlayerSkillDataDB, PoolGameTypeOnlineSerialization and Snooker, with
-		// keys 150, 167 and 277. Data written as one of these cannot be read back as another just
-		// because the simple names match.
 		knownTypes.Add( typeof( ProtoModels.Pid ), 135 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayedGamesTracker ), 136 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayedGamesTracker.PlayedGame ), 137 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayerCards ), 138 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayerCards.PlayerCard ), 139 ); 
-		// The PoolGameTypeOnlineSerialization group runs from 155 to 167. It has its own
-		// BoardState, HitBallParams and StartTurnParams, which are separate from the Snooker types
-		// of the same names at 192, 204 and 272.
 		knownTypes.Add( typeof( ProtoModels.PlayerCards.PlayerCardAttribute ), 140 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayerModel ), 141 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayerModel.PlayerProfileData ), 142 ); 
@@ -198,14 +192,17 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.PlayerProgressScoreDAO ), 147 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayerSkillDataDB ), 148 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayerSkillDataDB.Shot ), 149 ); 
+		// Vector3 appears in PlayerSkillDataDB, PoolGameTypeOnlineSerialization and Snooker, with
+		// keys 150, 167 and 277. Data written as one of these cannot be read back as another just
+		// because the simple names match.
 		knownTypes.Add( typeof( ProtoModels.PlayerSkillDataDB.Vector3 ), 150 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayerTrainingStats ), 151 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayerTrainingStats.TrainingStage ), 152 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayerTrainingStats.TrainingStage.TrainingStatBonus ), 153 ); 
 		knownTypes.Add( typeof( ProtoModels.PlayerTrainingStats.TrainingStage.TrainingTask ), 154 ); 
-		// positionData (169) and PositionDataValue (170) differ in more than case. Both are listed
-		// under the spelling they are declared with, and their order follows the ordinal
-		// comparison of those names.
+		// The PoolGameTypeOnlineSerialization group runs from 155 to 167. It has its own
+		// BoardState, HitBallParams and StartTurnParams, which are separate from the Snooker types
+		// of the same names at 192, 204 and 272.
 		knownTypes.Add( typeof( ProtoModels.PoolGameTypeOnlineSerialization.BoardState ), 155 ); 
 		knownTypes.Add( typeof( ProtoModels.PoolGameTypeOnlineSerialization.BoardState.BallState ), 156 ); 
 		knownTypes.Add( typeof( ProtoModels.PoolGameTypeOnlineSerialization.Command ), 157 ); 
@@ -220,6 +217,9 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.PoolGameTypeOnlineSerialization.TurnGameState ), 166 ); 
 		knownTypes.Add( typeof( ProtoModels.PoolGameTypeOnlineSerialization.Vector3 ), 167 ); 
 		knownTypes.Add( typeof( ProtoModels.Position ), 168 ); 
+		// positionData (169) and PositionDataValue (170) differ in more than case. Both are listed
+		// under the spelling they are declared with, and their order follows the ordinal
+		// comparison of those names.
 		knownTypes.Add( typeof( ProtoModels.Position.positionData ), 169 ); 
 		knownTypes.Add( typeof( ProtoModels.Position.PositionDataValue ), 170 ); 
 		knownTypes.Add( typeof( ProtoModels.Positions ), 171 ); 
@@ -286,8 +286,6 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.Snooker.MultiplayerRooms.RoomInfo ), 227 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.PlayerBreak ), 228 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.PlayerBreak.PlayerTurn ), 229 ); 
-		// HitBallParams appears a third time here, nested in RecMatch (245). It is separate from
-		// 162 and 204, and RecMatch also has its own BallState and TableState.
 		knownTypes.Add( typeof( ProtoModels.Snooker.PlayerBreak.PlayerTurn.PottedBall ), 230 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch ), 231 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.BallState ), 232 ); 
@@ -301,10 +299,10 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.ChangeObjectReboundAction ), 240 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.ChangePerspectiveCameraAction ), 241 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.ChangePowerAction ), 242 ); 
-		// Snooker.RoomFormats (257) and Snooker.MultiplayerRooms.RoomFormats (225) are separate
-		// types, each with its own nested RoomFormatRange.
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.ChangeReboundShowAction ), 243 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.ChangeSpinAction ), 244 ); 
+		// HitBallParams appears a third time here, nested in RecMatch (245). It is separate from
+		// 162 and 204, and RecMatch also has its own BallState and TableState.
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.HitBallParams ), 245 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.ManipulateCameraAction ), 246 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.MatchConfig ), 247 ); 
@@ -317,6 +315,8 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.TableConfig ), 254 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.TableState ), 255 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RecMatch.WalkAroundTableAction ), 256 ); 
+		// Snooker.RoomFormats (257) and Snooker.MultiplayerRooms.RoomFormats (225) are separate
+		// types, each with its own nested RoomFormatRange.
 		knownTypes.Add( typeof( ProtoModels.Snooker.RoomFormats ), 257 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RoomFormats.RoomFormatRange ), 258 ); 
 		knownTypes.Add( typeof( ProtoModels.Snooker.RoomIntroMessage ), 259 ); 
@@ -342,9 +342,6 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.StatusMessage ), 279 ); 
 		knownTypes.Add( typeof( ProtoModels.TournamentCareerDAO ), 280 ); 
 		knownTypes.Add( typeof( ProtoModels.TournamentCareerDAO.ActiveSeasonInterval ), 281 ); 
-		// userchallengeleaderboard exists both nested in UserChallengeDetails (297) and directly
-		// in ProtoModels (298). The two are separate Types, so both can be added without a
-		// duplicate-key error.
 		knownTypes.Add( typeof( ProtoModels.TournamentCareerDAO.ActiveSeasonInterval.ActiveEvent ), 282 ); 
 		knownTypes.Add( typeof( ProtoModels.TournamentCareerDAO.GenericEventStats ), 283 ); 
 		knownTypes.Add( typeof( ProtoModels.TournamentCareerDAO.NamedEventPerformance ), 284 ); 
@@ -363,6 +360,9 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		// Lowercase names sort here by ordinal character comparison of the full path.
 		// "UserChallengeDetails.u..." comes before "userchallengeleaderboard" because uppercase
 		// letters compare lower than lowercase ones.
+		// userchallengeleaderboard exists both nested in UserChallengeDetails (297) and directly
+		// in ProtoModels (298). The two are separate Types, so both can be added without a
+		// duplicate-key error.
 		knownTypes.Add( typeof( ProtoModels.UserChallengeDetails.userchallengeleaderboard ), 297 ); 
 		knownTypes.Add( typeof( ProtoModels.userchallengeleaderboard ), 298 ); 
 		knownTypes.Add( typeof( ProtoModels.UserChallengeLeaderboardResponse ), 299 ); 
