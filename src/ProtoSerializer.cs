@@ -218,8 +218,8 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.PoolGameTypeOnlineSerialization.Vector3 ), 167 ); 
 		knownTypes.Add( typeof( ProtoModels.Position ), 168 ); 
 		// positionData (169) and PositionDataValue (170) differ in more than case. Both are listed
-		// under the spelling they are declared with, and their order follows the ordinal
-		// comparison of those names.
+		// under the spelling they are declared with, and their order follows a comparison of
+		// those names that ignores case.
 		knownTypes.Add( typeof( ProtoModels.Position.positionData ), 169 ); 
 		knownTypes.Add( typeof( ProtoModels.Position.PositionDataValue ), 170 ); 
 		knownTypes.Add( typeof( ProtoModels.Positions ), 171 ); 
@@ -357,9 +357,9 @@ public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
 		knownTypes.Add( typeof( ProtoModels.UserChallengeDetails ), 294 ); 
 		knownTypes.Add( typeof( ProtoModels.UserChallengeDetails.PlayerInfo ), 295 ); 
 		knownTypes.Add( typeof( ProtoModels.UserChallengeDetails.UserChallengeBody ), 296 ); 
-		// Lowercase names sort here by ordinal character comparison of the full path.
-		// "UserChallengeDetails.u..." comes before "userchallengeleaderboard" because uppercase
-		// letters compare lower than lowercase ones.
+		// Lowercase names sort here because the full path is compared with case ignored.
+		// "UserChallengeDetails.u..." comes before "userchallengeleaderboard" because "d" comes
+		// before "l".
 		// userchallengeleaderboard exists both nested in UserChallengeDetails (297) and directly
 		// in ProtoModels (298). The two are separate Types, so both can be added without a
 		// duplicate-key error.
