@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed partial class ProtoSerializer: ProtoBuf.Meta.TypeModel {
+public sealed partial class ProtoSerializer: TypeModel {
 
 	/// <summary>
 	/// Runs once, before the first use of ProtoSerializer. An exception thrown here, including a
