@@ -7,8 +7,7 @@ public sealed partial class ProtoSerializer {
 	private static readonly Dictionary<Type, int> knownTypes;
 
 	protected override int GetKeyImpl( Type key ) {
-		int value;
-		return knownTypes.TryGetValue( key, out value ) ? value : -1;
+		return knownTypes.TryGetValue( key, out int value ) ? value : -1;
 	}
 
 	protected override void Serialize( int key, object value, ProtoWriter dest ) {
